@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace FirstDeskAPP.UserForms
+{
+    public class Managecourse : Form
+    {
+    }
+}
