@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Dapper;
+using FirstDeskAPP.Interfaces;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -116,6 +117,39 @@ namespace FirstDeskAPP.Tests
         public static object[] Column(DataGridView grid, string column)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToArray();
+        }
+    }
+
+    /// <summary>Rows entered through the models, as the screens enter them.</summary>
+    static class Data
+    {
+        public static int Program(int tier, string name)
+        {
+            return ProgramModel.insertProg(new ProgramModel { programName = name, progCode = name + "-code", tierID = tier, Spec = "Spec", progAim = "Aim" });
+        }
+
+        public static int Plo(int program, string serial, string name)
+        {
+            PLOModel.insertPlos(new PLOModel { programID = program, serialPlo = serial, PloName = name });
+            return new PLOModel().retrievePlos(program).Last().PloID;
+        }
+
+        public static int Course(int tier, int program, string name)
+        {
+            return CourseModel.insertCourse(new CourseModel { courseName = name, courseCode = name + "-code", tierID = tier, programID = program, teachingHr = 30, coursePre = "None", courseAim = "Aim" });
+        }
+
+        public static int Link(int course, int domain, params int[] areas)
+        {
+            var mc = new ManagecourseModel(course, domain, domain);
+            int id = ManagecourseModel.insertManagecr(mc);
+            ManagecourseModel.insertMarea(areas.Select(a => new FocusArea { focusareaID = a }).ToList(), id);
+            return id;
+        }
+
+        public static int Clo(int mc, int loa, int ploID, string name)
+        {
+            return CLOModel.insertClo(new CLOModel { mcID = mc, loaID = loa, verbID = 2 * loa - 1, ploID = ploID, CloName = name, Assesment = "Exam" });
         }
     }
 }
