@@ -148,7 +148,7 @@ namespace FirstDeskAPP.UserForms
             // 
             this.gv_clo.AllowUserToAddRows = false;
             this.gv_clo.AutoGenerateColumns = false;
-            this.gv_clo.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            this.gv_clo.RowTemplate.Height = 48;
             this.gv_clo.BackgroundColor = Color.WhiteSmoke;
             this.gv_clo.Columns.AddRange(new DataGridViewColumn[] {
             this.domainName,

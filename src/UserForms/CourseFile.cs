@@ -298,7 +298,7 @@ namespace FirstDeskAPP.UserForms
             // 
             this.gv_links.AllowUserToAddRows = false;
             this.gv_links.AutoGenerateColumns = false;
-            this.gv_links.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            this.gv_links.RowTemplate.Height = 48;
             this.gv_links.BackgroundColor = Color.WhiteSmoke;
             this.gv_links.Columns.AddRange(new DataGridViewColumn[] {
             this.domainName,

@@ -181,6 +181,8 @@ namespace FirstDeskAPP.UserForms
                         lblerror.Visible = true;
                         lblerror.Text = "An error occurred. Please try again later or contact Administrator.";
                     }
+                    cloName.Text = "";
+                    assesment.Text = "";
                     getclos();
                 }
             }

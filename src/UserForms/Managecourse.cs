@@ -395,7 +395,7 @@ namespace FirstDeskAPP.UserForms
             // 
             this.gv_mc.AllowUserToAddRows = false;
             this.gv_mc.AutoGenerateColumns = false;
-            this.gv_mc.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            this.gv_mc.RowTemplate.Height = 48;
             this.gv_mc.BackgroundColor = Color.WhiteSmoke;
             this.gv_mc.Columns.AddRange(new DataGridViewColumn[] {
             this.mcID,
