@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace FirstDeskAPP.UserForms
@@ -15,7 +14,9 @@ namespace FirstDeskAPP.UserForms
         public pdfform(string path)
         {
             InitializeComponent();
-            this.Text = Path.GetFileName(path);
+            // The Focus Areas screen joins its paths with a backslash, which is not a separator
+            // outside Windows, so both separators end the folder part of the title.
+            this.Text = path.Substring(path.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
             webBrowser1.Navigate(path);
         }
 

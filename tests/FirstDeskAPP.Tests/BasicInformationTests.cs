@@ -59,12 +59,17 @@ namespace FirstDeskAPP.Tests
         {
             Ui.Run(() =>
             {
-                var main = new Domain();
-                main.Show();
-                foreach (var item in new[] { "gMPBOKToolStripMenuItem", "userManualToolStripMenuItem", "exampleForUsingCBAToolStripMenuItem" })
-                    Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
-                Assert.Equal(new[] { "GMP-Bok bookmarked.pdf", "USER MANUAL_GMP-BOK-v1.pdf", "Method of using the BoK tables 2026 and the GMP-BoK CBA.pdf" },
-                    Application.OpenForms.OfType<pdfform>().Select(f => f.Text));
+                var titles = new[] { "GMP-Bok bookmarked.pdf", "USER MANUAL_GMP-BOK-v1.pdf", "Method of using the BoK tables 2026 and the GMP-BoK CBA.pdf" };
+                var items = new[] { "gMPBOKToolStripMenuItem", "userManualToolStripMenuItem", "exampleForUsingCBAToolStripMenuItem" };
+                foreach (Form screen in new Form[] { new Domain(), new FocusGroup_form() })
+                {
+                    screen.Show();
+                    foreach (var item in items)
+                        Ui.Get<ToolStripMenuItem>(screen, item).PerformClick();
+                    Assert.Equal(titles, Application.OpenForms.OfType<pdfform>().Select(f => f.Text));
+                    foreach (var f in Application.OpenForms.OfType<pdfform>().ToList())
+                        f.Close();
+                }
             });
         }
 
