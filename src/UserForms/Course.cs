@@ -64,6 +64,7 @@ namespace FirstDeskAPP.UserForms
                 ddl_prog.DisplayMember = "programName";
                 ddl_prog.ValueMember = "programID";
                 ddl_prog.DataSource = pm.retrieveProgram(pm);
+                // Binding an empty list raises no SelectedIndexChanged, so the view is refreshed here.
                 getcourses();
             }
         }

@@ -51,6 +51,7 @@ namespace FirstDeskAPP.UserForms
                 ddl_course.DisplayMember = "courseName";
                 ddl_course.ValueMember = "courseID";
                 ddl_course.DataSource = cm.retrieveCourseTier(cm);
+                // Binding an empty list raises no SelectedIndexChanged, so the view is refreshed here.
                 getclos();
             }
         }

@@ -84,6 +84,7 @@ namespace FirstDeskAPP.UserForms
                 ddl_dom.DisplayMember = "domainName";
                 ddl_dom.ValueMember = "domainID";
                 ddl_dom.DataSource = domains;
+                // Binding an empty list raises no SelectedIndexChanged, so the view is refreshed here.
                 getreport();
             }
         }

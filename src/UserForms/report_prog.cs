@@ -67,6 +67,7 @@ namespace FirstDeskAPP.UserForms
                 ddl_prog.DisplayMember = "programName";
                 ddl_prog.ValueMember = "programID";
                 ddl_prog.DataSource = pm.retrieveProg(pm);
+                // Binding an empty list raises no SelectedIndexChanged, so the view is refreshed here.
                 getreport();
             }
         }
