@@ -457,6 +457,7 @@ namespace FirstDeskAPP
             dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.gv_focusarea.RowHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.gv_focusarea.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gv_focusarea.Size = new System.Drawing.Size(298, 190);
             this.gv_focusarea.TabIndex = 43;
             this.gv_focusarea.Visible = false;

@@ -69,12 +69,14 @@ namespace FirstDeskAPP.UserForms
             ProgramModel pm = new ProgramModel();
             gv_program.DataSource = pm.retrieveprogramm(tier);
             gv_plo.DataSource = null;
+            gv_plo.Visible = false;
         }
 
         private void getplos(int prog)
         {
             PLOModel pm = new PLOModel();
             gv_plo.DataSource = pm.retrievePlos(prog);
+            gv_plo.Visible = true;
         }
 
         private void ddl_tier_SelectedIndexChanged(object sender, EventArgs e)

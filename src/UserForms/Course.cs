@@ -489,6 +489,7 @@ namespace FirstDeskAPP.UserForms
             this.lblerror.AutoSize = true;
             this.lblerror.ForeColor = Color.Red;
             this.lblerror.Location = new Point(470, 360);
+            this.lblerror.MaximumSize = new Size(320, 0);
             this.lblerror.Name = "lblerror";
             this.lblerror.Visible = false;
             // 

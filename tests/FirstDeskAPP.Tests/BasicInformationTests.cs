@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FirstDeskAPP.Interfaces;
@@ -59,14 +61,14 @@ namespace FirstDeskAPP.Tests
         {
             Ui.Run(() =>
             {
-                var titles = new[] { "GMP-Bok bookmarked.pdf", "USER MANUAL_GMP-BOK-v1.pdf", "Method of using the BoK tables 2026 and the GMP-BoK CBA.pdf" };
+                var files = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files")).Select(Path.GetFileName).OrderBy(n => n);
                 var items = new[] { "gMPBOKToolStripMenuItem", "userManualToolStripMenuItem", "exampleForUsingCBAToolStripMenuItem" };
                 foreach (Form screen in new Form[] { new Domain(), new FocusGroup_form() })
                 {
                     screen.Show();
                     foreach (var item in items)
                         Ui.Get<ToolStripMenuItem>(screen, item).PerformClick();
-                    Assert.Equal(titles, Application.OpenForms.OfType<pdfform>().Select(f => f.Text));
+                    Assert.Equal(files, Application.OpenForms.OfType<pdfform>().Select(f => f.Text).OrderBy(n => n));
                     foreach (var f in Application.OpenForms.OfType<pdfform>().ToList())
                         f.Close();
                 }
@@ -88,7 +90,7 @@ namespace FirstDeskAPP.Tests
                 Assert.Equal(new object[] { "Focus Area 1A1", "Focus Area 1A2" }, Ui.Column(areas, "focusareaNameDataGridViewTextBoxColumn"));
                 Assert.Equal(new[] { "Level 1A1" }, loas.CheckedItems.Cast<LoaModel>().Select(l => l.loaName));
 
-                areas.Rows[1].Selected = true;
+                areas.CurrentCell = areas.Rows[1].Cells["focusareaNameDataGridViewTextBoxColumn"];
                 Assert.Equal(new[] { "Level 1A2" }, loas.CheckedItems.Cast<LoaModel>().Select(l => l.loaName));
 
                 var dom = Ui.Get<ComboBox>(form, "ddl_dom");

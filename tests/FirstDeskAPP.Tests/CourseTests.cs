@@ -63,7 +63,9 @@ namespace FirstDeskAPP.Tests
                 Ui.ClickRow(grid, 0, 1);
                 Ui.Click(Ui.Get<Button>(form, "btnDelete"));
                 Assert.Equal(new object[] { "Linked" }, Ui.Column(grid, "courseName"));
-                Assert.Equal("An error occurred. Please check that this Course is not used in Select Course.", Ui.Get<Label>(form, "lblerror").Text);
+                var message = Ui.Get<Label>(form, "lblerror");
+                Assert.Equal("An error occurred. Please check that this Course is not used in Select Course.", message.Text);
+                Assert.True(message.Right <= form.ClientSize.Width);
             });
         }
     }

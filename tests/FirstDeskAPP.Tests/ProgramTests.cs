@@ -58,7 +58,9 @@ namespace FirstDeskAPP.Tests
                 var programs = Ui.Get<DataGridView>(form, "gv_program");
                 var plos = Ui.Get<DataGridView>(form, "gv_plo");
                 AddProgram(form, "Prog A", "PA");
+                Assert.False(plos.Visible);
                 Ui.ClickRow(programs, 0, 1);
+                Assert.True(plos.Visible);
                 foreach (var plo in new[] { "1:Knowledge", "2:Skills" })
                 {
                     Ui.Get<TextBox>(form, "ploSerial").Text = plo.Split(':')[0];
