@@ -486,11 +486,10 @@ namespace FirstDeskAPP.UserForms
             // 
             // lblerror
             // 
-            this.lblerror.AutoSize = true;
             this.lblerror.ForeColor = Color.Red;
             this.lblerror.Location = new Point(470, 360);
-            this.lblerror.MaximumSize = new Size(320, 0);
             this.lblerror.Name = "lblerror";
+            this.lblerror.Size = new Size(320, 40);
             this.lblerror.Visible = false;
             // 
             // errorProvider1

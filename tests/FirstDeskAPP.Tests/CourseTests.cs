@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using FirstDeskAPP.UserForms;
 using Xunit;
@@ -66,6 +67,7 @@ namespace FirstDeskAPP.Tests
                 var message = Ui.Get<Label>(form, "lblerror");
                 Assert.Equal("An error occurred. Please check that this Course is not used in Select Course.", message.Text);
                 Assert.True(message.Right <= form.ClientSize.Width);
+                Assert.True(TextRenderer.MeasureText(message.Text, message.Font, new Size(message.Width, 0), TextFormatFlags.WordBreak).Height <= message.Height);
             });
         }
     }
