@@ -270,7 +270,7 @@ namespace FirstDeskAPP
             this.gv_domain.DefaultCellStyle.SelectionBackColor = Color.Red;
 
             // Column order comes from the designer: cell 0 is the domain name and cell 1 is the
-            // hidden domainID. SelectedRows[0] needs a whole row selected, or the index throws.
+            // hidden domainID. A click on a cell selects its whole row, so SelectedRows[0] is there.
             dName.Text = this.gv_domain.SelectedRows[0].Cells[0].Value.ToString();
             int tier = (int)ddl_tier.SelectedValue;
 
@@ -691,6 +691,7 @@ namespace FirstDeskAPP
             dataGridViewCellStyle3.SelectionForeColor = SystemColors.HighlightText;
             dataGridViewCellStyle3.WrapMode = DataGridViewTriState.True;
             this.gv_domain.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.gv_domain.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gv_domain.Size = new Size(220, 139);
             this.gv_domain.TabIndex = 24;
             this.gv_domain.CellMouseClick += new DataGridViewCellMouseEventHandler(this.gv_domain_CellMouseClick);
@@ -757,6 +758,7 @@ namespace FirstDeskAPP
             dataGridViewCellStyle7.SelectionForeColor = SystemColors.HighlightText;
             dataGridViewCellStyle7.WrapMode = DataGridViewTriState.True;
             this.gv_loa.RowHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.gv_loa.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gv_loa.Size = new Size(396, 194);
             this.gv_loa.TabIndex = 26;
             this.gv_loa.Visible = false;

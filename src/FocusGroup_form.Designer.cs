@@ -315,6 +315,7 @@ namespace FirstDeskAPP
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.gv_focusgroup.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.gv_focusgroup.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gv_focusgroup.Size = new System.Drawing.Size(253, 135);
             this.gv_focusgroup.TabIndex = 36;
             this.gv_focusgroup.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gv_focusgroup_CellMouseClick);

@@ -13,7 +13,8 @@ namespace FirstDeskAPP
     {
         /// <summary>
         /// Steps run in a set order. Each combo box needs a data source before its SelectedValue is
-        /// read. With no tiers or no domains, SelectedValue is null and the int cast throws.
+        /// read. With no tiers, SelectedValue is null and the int cast throws; with no domains, the
+        /// domain id reads as 0, which has no focus groups.
         /// </summary>
         public FocusGroup_form()
         {
@@ -27,7 +28,7 @@ namespace FirstDeskAPP
             int tier = (int)ddl_tier.SelectedValue;
             BindDataDomain(tier);
 
-            int dom = (int)ddl_dom.SelectedValue;
+            int dom = Convert.ToInt32(ddl_dom.SelectedValue);
             getfgdomain(dom);
 
             menuStrip1.Renderer = new ToolStripProfessionalRenderer(new MyColorTable());
@@ -123,7 +124,7 @@ namespace FirstDeskAPP
                 // lines.
                 BindDataDomain(count);
 
-                int dom = (int)ddl_dom.SelectedValue;
+                int dom = Convert.ToInt32(ddl_dom.SelectedValue);
                 getfgdomain(dom);
 
                 gv_focusarea.Visible = false;
@@ -180,7 +181,7 @@ namespace FirstDeskAPP
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            int dom = (int)ddl_dom.SelectedValue;
+            int dom = Convert.ToInt32(ddl_dom.SelectedValue);
 
             if (string.IsNullOrWhiteSpace(fgName.Text))
             {

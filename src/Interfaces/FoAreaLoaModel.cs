@@ -20,7 +20,8 @@ namespace FirstDeskAPP.Interfaces
 
         /// <summary>
         /// Replaces the whole level set of focus area faid. Existing links are deleted first, so an
-        /// empty list clears them all and returns 0.
+        /// empty list clears them all and returns 0. The delete and the inserts run in one
+        /// transaction, so a failed insert keeps the old links.
         /// </summary>
         public static int insertLoas(List<LoaModel> c, int faid)
         {
@@ -32,19 +33,22 @@ namespace FirstDeskAPP.Interfaces
                 {
                     int result;
                     int i = 0;
+                    cnn.Open();
+                    IDbTransaction tr = cnn.BeginTransaction();
                     string sql = "delete from FoAreaLoa where focusareaID=@faid";
-                    result = cnn.Execute(sql, new { faid });
+                    result = cnn.Execute(sql, new { faid }, tr);
                     // Returns the number of inserts issued, not rows verified. Only SQLite errors
-                    // give -1, and a null list throws to the caller.
+                    // give -1, and a null list throws to the caller; either way nothing is committed.
                     for (int j = 0; j < c.Count; j++)
                     {
                         LoaModel lm = c[j];
                         sql = "INSERT INTO FoAreaLoa ([focusareaID],[loaID]) values (@faid,@loaID);";
 
-                        var r = cnn.Query<int>(sql, new { faid, lm.loaID });
+                        var r = cnn.Query<int>(sql, new { faid, lm.loaID }, tr);
 
                         i++;
                     }
+                    tr.Commit();
                     return i;
                 }
                 catch (SQLiteException e)
@@ -58,7 +62,7 @@ namespace FirstDeskAPP.Interfaces
 
         /// <summary>
         /// Also stores the result in listofFALOA. Links whose Loa row is missing are left out by
-        /// the join.
+        /// the join. Any error gives null.
         /// </summary>
         public List<FoAreaLoaModel> retrieveFoAreaLoa(int flid)
         {

@@ -48,8 +48,8 @@ namespace FirstDeskAPP.Interfaces
             }
         }
         /// <summary>
-        /// member is joined with no condition, so each outcome repeats once per member row, and
-        /// none come back when member is empty.
+        /// member, the one row that Member Basic Data keeps, is left joined, so the outcomes come
+        /// back with a null objective while member is empty.
         /// </summary>
         public List<PLOModel> retrieveplorep(int programID)
         {
@@ -58,7 +58,7 @@ namespace FirstDeskAPP.Interfaces
             {
                 try
                 {
-                    var output = cnn.Query<PLOModel>(@"Select serialPlo||'-'|| PloName PloName,objective from plo,program,member where program.programID=plo.programID and program.programID=" + programID, new DynamicParameters()).ToList();
+                    var output = cnn.Query<PLOModel>(@"Select serialPlo||'-'|| PloName PloName,objective from plo,program left join member where program.programID=plo.programID and program.programID=" + programID, new DynamicParameters()).ToList();
 
                     return output;
                 }

@@ -86,8 +86,8 @@ namespace FirstDeskAPP.Interfaces
             }
         }
         /// <summary>
-        /// member is joined with no condition, so each distinct member row yields its own line for
-        /// the programme. An empty member table yields none.
+        /// member is left joined with no condition, so each distinct member row yields its own line
+        /// for the programme. An empty member table yields one line with null member columns.
         /// </summary>
         public List<ProgramModel> retrieveProgrep(int progid)
         {
@@ -97,7 +97,7 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    li = cnn.Query<ProgramModel>("select distinct program.programID,progcode,collegename,depname,objective,spec, programName,progAim from Program,member where program.programID= " + progid + "", new DynamicParameters()).ToList();
+                    li = cnn.Query<ProgramModel>("select distinct program.programID,progcode,collegename,depname,objective,spec, programName,progAim from Program left join member where program.programID= " + progid + "", new DynamicParameters()).ToList();
                     return li;
                 }
             }

@@ -78,7 +78,8 @@ namespace FirstDeskAPP.UserForms
         }
 
         /// <summary>
-        /// The programme rows join member, so they stay empty until Member Basic Data is saved.
+        /// The programme rows join member, so college, department and objective stay empty until
+        /// Member Basic Data is saved.
         /// </summary>
         private void getreport()
         {

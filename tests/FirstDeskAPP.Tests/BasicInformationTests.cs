@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Dapper;
 using FirstDeskAPP.Interfaces;
 using FirstDeskAPP.UserForms;
 using Xunit;
@@ -80,6 +82,8 @@ namespace FirstDeskAPP.Tests
         {
             Ui.Run(() =>
             {
+                using (var cnn = new SQLiteConnection(SqliteDataAccess.LoadConnectionString("fensalix-connstring")))
+                    cnn.Execute("insert into Tier (tierName) values ('Tier 3')");
                 var form = Ui.OpenFromMenu<FocusGroup_form>("levelsOfFocusAreasToolStripMenuItem");
                 var groups = Ui.Get<DataGridView>(form, "gv_focusgroup");
                 var areas = Ui.Get<DataGridView>(form, "gv_focusarea");
@@ -97,6 +101,11 @@ namespace FirstDeskAPP.Tests
                 dom.Focus();
                 dom.SelectedIndex = 1;
                 Assert.Equal(new object[] { "Focus Group 1B" }, Ui.Column(groups, "focusNameDataGridViewTextBoxColumn"));
+
+                var tier = Ui.Get<ComboBox>(form, "ddl_tier");
+                tier.Focus();
+                tier.SelectedIndex = 2;
+                Assert.Empty(Ui.Column(groups, "focusNameDataGridViewTextBoxColumn"));
 
                 Ui.Get<ToolStripMenuItem>(form, "levelsOfDomainsToolStripMenuItem").PerformClick();
                 Assert.True(Application.OpenForms.OfType<Domain>().Last().Visible);
@@ -127,6 +136,8 @@ namespace FirstDeskAPP.Tests
             {
                 Assert.Equal(2, FoAreaLoaModel.insertLoas(new List<LoaModel> { new LoaModel { loaID = 1 }, new LoaModel { loaID = 2 } }, 1));
                 Assert.Equal(1, FoAreaLoaModel.insertLoas(new List<LoaModel> { new LoaModel { loaID = 2 } }, 1));
+                Assert.Equal(new[] { 2 }, new FoAreaLoaModel().retrieveFoAreaLoa(1).Select(l => l.loaID));
+                Assert.Equal(-1, FoAreaLoaModel.insertLoas(new List<LoaModel> { new LoaModel { loaID = 1 }, new LoaModel { loaID = 99 } }, 1));
                 Assert.Equal(new[] { 2 }, new FoAreaLoaModel().retrieveFoAreaLoa(1).Select(l => l.loaID));
             });
         }

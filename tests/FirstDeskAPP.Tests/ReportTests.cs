@@ -45,6 +45,20 @@ namespace FirstDeskAPP.Tests
         }
 
         [Fact]
+        public void Program_file_report_shows_the_programme_and_its_plos_before_member_data_is_saved()
+        {
+            Ui.Run(() =>
+            {
+                int p = Data.Program(1, "Prog A");
+                Data.Plo(p, "1", "Knowledge");
+                Data.Course(1, p, "Course 1");
+                var form = Ui.OpenFromMenu<report_prog>("programFileReportToolStripMenuItem");
+                Assert.Equal(new object[] { "Prog A" }, Ui.Column(Ui.Get<DataGridView>(form, "gv_prog"), "programName"));
+                Assert.Equal(new object[] { "1-Knowledge" }, Ui.Column(Ui.Get<DataGridView>(form, "gv_plo"), "PloName"));
+            });
+        }
+
+        [Fact]
         public void Course_file_report_shows_the_course_and_filters_links_by_domain()
         {
             Ui.Run(() =>
