@@ -160,11 +160,11 @@ namespace FirstDeskAPP
 
 
         /// <summary>
-        /// Wired to SelectedIndexChanged, not Click. Binding the data source in BindData already
-        /// raises that event during construction, so the Focused check lets only a user's choice
-        /// reload the grid; the constructor loads the first tier itself.
+        /// Binding the data source in BindData already raises this event during construction, so
+        /// the Focused check lets only a user's choice reload the grid; the constructor loads the
+        /// first tier itself.
         /// </summary>
-        private void ddl_tier_Click(object sender, EventArgs e)
+        private void ddl_tier_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (ddl_tier.Focused)
             {
@@ -205,7 +205,7 @@ namespace FirstDeskAPP
         /// Wired to gv_domain.RowHeaderMouseClick in InitializeComponent. Deleting the method means
         /// removing that subscription too.
         /// </summary>
-        private void gv_loa_rowheadermous(object sender, DataGridViewCellMouseEventArgs e)
+        private void gv_domain_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
 
@@ -640,7 +640,7 @@ namespace FirstDeskAPP
             this.ddl_tier.Name = "ddl_tier";
             this.ddl_tier.Size = new Size(132, 23);
             this.ddl_tier.TabIndex = 22;
-            this.ddl_tier.SelectedIndexChanged += new EventHandler(this.ddl_tier_Click);
+            this.ddl_tier.SelectedIndexChanged += new EventHandler(this.ddl_tier_SelectedIndexChanged);
             // 
             // lblTier
             // 
@@ -696,7 +696,7 @@ namespace FirstDeskAPP
             this.gv_domain.TabIndex = 24;
             this.gv_domain.CellMouseClick += new DataGridViewCellMouseEventHandler(this.gv_domain_CellMouseClick);
             this.gv_domain.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.gv_domain_doubleclick);
-            this.gv_domain.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.gv_loa_rowheadermous);
+            this.gv_domain.RowHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.gv_domain_RowHeaderMouseClick);
             // 
             // domainNameDataGridViewTextBoxColumn
             // 

@@ -153,7 +153,7 @@ namespace FirstDeskAPP
             this.ddl_tier.Name = "ddl_tier";
             this.ddl_tier.Size = new System.Drawing.Size(132, 23);
             this.ddl_tier.TabIndex = 25;
-            this.ddl_tier.SelectedIndexChanged += new System.EventHandler(this.ddl_tier_Click);
+            this.ddl_tier.SelectedIndexChanged += new System.EventHandler(this.ddl_tier_SelectedIndexChanged);
             // 
             // label1
             // 
@@ -176,7 +176,7 @@ namespace FirstDeskAPP
             this.ddl_dom.Name = "ddl_dom";
             this.ddl_dom.Size = new System.Drawing.Size(132, 23);
             this.ddl_dom.TabIndex = 27;
-            this.ddl_dom.SelectedIndexChanged += new System.EventHandler(this.ddl_dom_Click);
+            this.ddl_dom.SelectedIndexChanged += new System.EventHandler(this.ddl_dom_SelectedIndexChanged);
             // 
             // star1
             // 

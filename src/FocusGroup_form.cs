@@ -22,9 +22,8 @@ namespace FirstDeskAPP
 
             BindData();
 
-            // Binding ddl_tier raises SelectedIndexChanged, but ddl_tier_Click ignores it while
-            // the box is unfocused. So the first domain list and focus group list are loaded here
-            // directly.
+            // Binding ddl_tier raises SelectedIndexChanged, but its handler ignores it while the box
+            // is unfocused. So the first domain list and focus group list are loaded here directly.
             int tier = (int)ddl_tier.SelectedValue;
             BindDataDomain(tier);
 
@@ -110,18 +109,17 @@ namespace FirstDeskAPP
         }
 
         /// <summary>
-        /// This handler is wired to SelectedIndexChanged, not Click. The Focused check lets only
-        /// user-made changes reload the lists, and skips changes raised while a data source is
-        /// being bound.
+        /// The Focused check lets only user-made changes reload the lists, and skips changes raised
+        /// while a data source is being bound.
         /// </summary>
-        private void ddl_tier_Click(object sender, EventArgs e)
+        private void ddl_tier_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (ddl_tier.Focused == true)
             {
                 int count = (int)ddl_tier.SelectedValue;
-                // Rebinding ddl_dom raises ddl_dom_Click, which does nothing because ddl_dom is
-                // not focused. So the focus groups for the new first domain are loaded on the next
-                // lines.
+                // Rebinding ddl_dom raises ddl_dom_SelectedIndexChanged, which does nothing because
+                // ddl_dom is not focused. So the focus groups for the new first domain are loaded on
+                // the next lines.
                 BindDataDomain(count);
 
                 int dom = Convert.ToInt32(ddl_dom.SelectedValue);
@@ -216,7 +214,7 @@ namespace FirstDeskAPP
             }
         }
 
-        private void ddl_dom_Click(object sender, EventArgs e)
+        private void ddl_dom_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (ddl_dom.Focused == true)
             {
