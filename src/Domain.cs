@@ -142,20 +142,20 @@ namespace FirstDeskAPP
         /// Replaces the designer's binding source with a fresh list. AutoGenerateColumns is off, so
         /// only the two designer columns show, matched by DataPropertyName.
         /// </summary>
-        private void getdomaintier(int a)
+        private void getdomaintier(int tier)
         {
             DomainModel dm = new DomainModel();
-            dm.tierID = a;
+            dm.tierID = tier;
             List<DomainModel> domains = dm.retrieveDomainTier(dm);
             gv_domain.DataSource = domains;
         }
 
-        private void getloa(int fga)
+        private void getloa(int domain)
         {
             LoaModel lm = new LoaModel();
-            lm.domainID = fga;
-            List<LoaModel> domains = lm.retrieveDomainloa(lm);
-            gv_loa.DataSource = domains;
+            lm.domainID = domain;
+            List<LoaModel> loas = lm.retrieveDomainloa(lm);
+            gv_loa.DataSource = loas;
         }
 
 
@@ -190,12 +190,12 @@ namespace FirstDeskAPP
                 // The selection colour is set again on each click in case a delete left it red.
                 this.gv_domain.DefaultCellStyle.SelectionBackColor = ColorTranslator.FromHtml("#B9D1EA");
                 DataGridViewRow row = this.gv_domain.Rows[e.RowIndex];
-                int idg = (int)gv_domain.Rows[e.RowIndex].Cells["domainID"].Value;
+                int domain = (int)gv_domain.Rows[e.RowIndex].Cells["domainID"].Value;
                 // doid is a hidden label that carries the selected domain id to
                 // gv_loa_CellContent. It starts as "0" until a row is clicked.
-                doid.Text = idg.ToString();
+                doid.Text = domain.ToString();
 
-                getloa(idg);
+                getloa(domain);
                 gv_loa.Visible = true;
                 // Clears any earlier insert or delete message once a new domain is chosen.
                 lblerror.Text = "";

@@ -78,10 +78,10 @@ namespace FirstDeskAPP
             ddl_tier.ValueMember = "tierID";
         }
 
-        public void BindDataDomain(int x)
+        public void BindDataDomain(int tier)
         {
             DomainModel domainModel = new DomainModel();
-            domainModel.tierID = x;
+            domainModel.tierID = tier;
             List<DomainModel> DomModel = domainModel.retrieveDomainTier(domainModel);
             ddl_dom.DataSource = DomModel;
             ddl_dom.DisplayMember = "domainName";
@@ -116,11 +116,11 @@ namespace FirstDeskAPP
         {
             if (ddl_tier.Focused == true)
             {
-                int count = (int)ddl_tier.SelectedValue;
+                int tier = (int)ddl_tier.SelectedValue;
                 // Rebinding ddl_dom raises ddl_dom_SelectedIndexChanged, which does nothing because
                 // ddl_dom is not focused. So the focus groups for the new first domain are loaded on
                 // the next lines.
-                BindDataDomain(count);
+                BindDataDomain(tier);
 
                 int dom = Convert.ToInt32(ddl_dom.SelectedValue);
                 getfgdomain(dom);
@@ -149,15 +149,15 @@ namespace FirstDeskAPP
                 LoaModel loaModel = new LoaModel();
                 loaModel.domainID = dom_id;
 
-                List<LoaModel> loaModel1 = loaModel.retrieveDomainloa(loaModel);
-                ddl_loa.DataSource = loaModel1;
+                List<LoaModel> loas = loaModel.retrieveDomainloa(loaModel);
+                ddl_loa.DataSource = loas;
                 ddl_loa.DisplayMember = "loaName";
                 ddl_loa.ValueMember = "loaID";
                 for (int i = 0; i < ddl_loa.Items.Count; i++)
                 {
                     ddl_loa.SetItemChecked(i, false);
                 }
-                if (!(loaModel1.Count > 0))
+                if (!(loas.Count > 0))
                 {
                     // DataSource is cleared before Items.Clear because a CheckedListBox does not
                     // allow changing Items while a data source is set.

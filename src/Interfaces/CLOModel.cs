@@ -91,8 +91,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<CLOModel> domainlist = cnn.Query<CLOModel>("select verbID, verbName From verb where loaId=@did", new { did }).ToList();
-                    return domainlist;
+                    List<CLOModel> verbList = cnn.Query<CLOModel>("select verbID, verbName From verb where loaId=@did", new { did }).ToList();
+                    return verbList;
                 }
 
 
@@ -115,8 +115,8 @@ namespace FirstDeskAPP.Interfaces
                 {
                     // cloID and serialclo appear twice in the select, and Dapper fills each
                     // property from one of the like-named columns.
-                    List<CLOModel> domainlist = cnn.Query<CLOModel>("Select Assesment,cloID,serialClo, cloName, loaName,verbName,serialclo,serialplo,loa.loaID,verb.verbID,clo.cloID,plo.ploID ,plo.ploName from clo,loa,plo,verb where verb.verbID=clo.verbID and clo.ploid=plo.ploid and loa.loaID=clo.loaID and mcID=@vmcID", new { vmcID }).ToList();
-                    return domainlist;
+                    List<CLOModel> cloList = cnn.Query<CLOModel>("Select Assesment,cloID,serialClo, cloName, loaName,verbName,serialclo,serialplo,loa.loaID,verb.verbID,clo.cloID,plo.ploID ,plo.ploName from clo,loa,plo,verb where verb.verbID=clo.verbID and clo.ploid=plo.ploid and loa.loaID=clo.loaID and mcID=@vmcID", new { vmcID }).ToList();
+                    return cloList;
                 }
 
             }
@@ -136,8 +136,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<CLOModel> domainlist = cnn.Query<CLOModel>("Select Assesment,cloID,serialClo, cloName, loaName,verbName,serialclo,serialplo,loa.loaID,verb.verbID,clo.cloID,plo.ploID ,plo.ploName from clo,loa,plo,verb,managecourse where verb.verbID=clo.verbID and clo.ploid=plo.ploid and loa.loaID=clo.loaID and managecourse.mcID=clo.mcid and managecourse.courseID=@vcID", new { vcID }).ToList();
-                    return domainlist;
+                    List<CLOModel> cloList = cnn.Query<CLOModel>("Select Assesment,cloID,serialClo, cloName, loaName,verbName,serialclo,serialplo,loa.loaID,verb.verbID,clo.cloID,plo.ploID ,plo.ploName from clo,loa,plo,verb,managecourse where verb.verbID=clo.verbID and clo.ploid=plo.ploid and loa.loaID=clo.loaID and managecourse.mcID=clo.mcid and managecourse.courseID=@vcID", new { vcID }).ToList();
+                    return cloList;
 
                 }
 

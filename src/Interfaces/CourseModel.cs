@@ -33,8 +33,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<CourseModel> coreseList = cnn.Query<CourseModel>("select courseID, courseName, courseCode, teachingHr,coursePre, courseAim from Course where tierID= @tierID and programID=@programID", new { tierID, programID }).ToList();
-                    return coreseList;
+                    List<CourseModel> courseList = cnn.Query<CourseModel>("select courseID, courseName, courseCode, teachingHr,coursePre, courseAim from Course where tierID= @tierID and programID=@programID", new { tierID, programID }).ToList();
+                    return courseList;
                 }
 
 
@@ -54,8 +54,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<CourseModel> coreseList = cnn.Query<CourseModel>("select courseID, courseName, courseCode, teachingHr,coursePre, courseAim from Course where tierID= @tierID", new { tierID }).ToList();
-                    return coreseList;
+                    List<CourseModel> courseList = cnn.Query<CourseModel>("select courseID, courseName, courseCode, teachingHr,coursePre, courseAim from Course where tierID= @tierID", new { tierID }).ToList();
+                    return courseList;
                 }
 
 
@@ -75,8 +75,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<CourseModel> coreseList = cnn.Query<CourseModel>("select courseID, courseName,programName from Course,Program where Program.programID=Course.programID").ToList();
-                    return coreseList;
+                    List<CourseModel> courseList = cnn.Query<CourseModel>("select courseID, courseName,programName from Course,Program where Program.programID=Course.programID").ToList();
+                    return courseList;
                 }
 
 

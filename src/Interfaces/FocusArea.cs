@@ -26,8 +26,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<FocusArea> doaminlist = cnn.Query<FocusArea>("select focusareaID, focusareaName from FocusArea where focusgroupID= @focusgroupID", new { focusgroupID }).ToList();
-                    return doaminlist;
+                    List<FocusArea> areaList = cnn.Query<FocusArea>("select focusareaID, focusareaName from FocusArea where focusgroupID= @focusgroupID", new { focusgroupID }).ToList();
+                    return areaList;
                 }
             }
             catch (Exception)

@@ -33,8 +33,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<LoaModel> doaminlist = cnn.Query<LoaModel>("select loaID, loaName from Loa where domainID= @domainID", new { domainID }).ToList();
-                    return doaminlist;
+                    List<LoaModel> loaList = cnn.Query<LoaModel>("select loaID, loaName from Loa where domainID= @domainID", new { domainID }).ToList();
+                    return loaList;
                 }
 
 
@@ -54,8 +54,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<LoaModel> doaminlist = cnn.Query<LoaModel>("select loaID, loaName from Loa").ToList();
-                    return doaminlist;
+                    List<LoaModel> loaList = cnn.Query<LoaModel>("select loaID, loaName from Loa").ToList();
+                    return loaList;
                 }
 
 
@@ -146,8 +146,8 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    List<LoaModel> doaminlist = cnn.Query<LoaModel>("select loaID, loaName from Loa where domainID= @domain_id", new { domain_id }).ToList();
-                    return doaminlist;
+                    List<LoaModel> loaList = cnn.Query<LoaModel>("select loaID, loaName from Loa where domainID= @domain_id", new { domain_id }).ToList();
+                    return loaList;
                 }
 
 

@@ -20,7 +20,7 @@ namespace FirstDeskAPP.Interfaces
         public int loaID { get; set; }
         public int domainID { get; set; }
         public List<LoaModel> listofLoa = new List<LoaModel>();
-        public List<VerbModel> listofFocusGroup = new List<VerbModel>();
+        public List<VerbModel> listofVerb = new List<VerbModel>();
 
         public VerbModel()
         {
