@@ -189,7 +189,6 @@ namespace FirstDeskAPP
 
                 // The selection colour is set again on each click in case a delete left it red.
                 this.gv_domain.DefaultCellStyle.SelectionBackColor = ColorTranslator.FromHtml("#B9D1EA");
-                DataGridViewRow row = this.gv_domain.Rows[e.RowIndex];
                 int domain = (int)gv_domain.Rows[e.RowIndex].Cells["domainID"].Value;
                 // doid is a hidden label that carries the selected domain id to
                 // gv_loa_CellContent. It starts as "0" until a row is clicked.
@@ -399,11 +398,10 @@ namespace FirstDeskAPP
             {
                 if (e.RowIndex >= 0)
                 {
-                    string gg = doid.Text;
                     // Passes the hidden loaID cell and the domain id kept in doid, both as text,
                     // to a modal Verb dialog.
                     var rowVal = dgv.Rows[e.RowIndex].Cells[0].Value;
-                    Verb v = new Verb(gg.ToString(), rowVal.ToString());
+                    Verb v = new Verb(doid.Text, rowVal.ToString());
                     v.ShowDialog();
                 }
             }

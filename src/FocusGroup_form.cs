@@ -142,7 +142,6 @@ namespace FirstDeskAPP
         /// </summary>
         private void getLoa()
         {
-            DomainModel dom = new DomainModel();
             if (ddl_dom.Items.Count > 0)
             {
                 int dom_id = (int)ddl_dom.SelectedValue;
@@ -294,8 +293,6 @@ namespace FirstDeskAPP
             if (e.RowIndex >= 0)
             {
                 gv_focusgroup.DefaultCellStyle.SelectionBackColor = System.Drawing.ColorTranslator.FromHtml("#B9D1EA");
-                DataGridViewRow selected = gv_focusgroup.Rows[e.RowIndex];
-
                 int fga = (int)gv_focusgroup.Rows[e.RowIndex].Cells["focusgroupID"].Value;
                 getfocusArea(fga);
 
@@ -440,10 +437,9 @@ namespace FirstDeskAPP
             {
                 getLoa();
 
-                List<FoAreaLoaModel> faloaModel = new List<FoAreaLoaModel>();
                 FoAreaLoaModel model = new FoAreaLoaModel();
                 int fo_id = Convert.ToInt32(gv_focusarea.SelectedRows[0].Cells[0].Value);
-                faloaModel = model.retrieveFoAreaLoa(fo_id);
+                List<FoAreaLoaModel> faloaModel = model.retrieveFoAreaLoa(fo_id);
                 if (faloaModel.Count > 0)
                 {
                     if (ddl_loa.Items.Count > 0)

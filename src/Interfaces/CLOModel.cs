@@ -70,7 +70,7 @@ namespace FirstDeskAPP.Interfaces
                 using (cnn)
                 {
                     string str= cnn.Query<string>("select domainName from domain where domainID=@domainID", new { Dn.domainID }).First();
-                    return str.ToString();
+                    return str;
                 }
 
             }

@@ -166,7 +166,7 @@ namespace FirstDeskAPP.Interfaces
                 using (cnn)
                 {
                     string str = cnn.Query<string>("select courseName from Course where courseID=@cnm", new { cnm }).First();
-                    return str.ToString();
+                    return str;
                 }
             }
             catch

@@ -146,7 +146,7 @@ namespace FirstDeskAPP.Interfaces
                 using (cnn)
                 {
                     var prgName = cnn.Query<string>("Select programName from Program where programID=" + vProgId + "", new DynamicParameters()).First();
-                    return prgName.ToString();
+                    return prgName;
                 }
             }
             catch
@@ -181,9 +181,6 @@ namespace FirstDeskAPP.Interfaces
         /// </summary>
         public static int insertPlos(PLOModel Dn)
         {
-            string serial = Dn.serialPlo;
-            int proger=Dn.programID;
-            string plos = Dn.PloName;
             string sql = "insert into Plo ([ploName],[serialPlo],[programID]) values (@PloName,@serialPlo,@programID)";
             IDbConnection cnn = new SQLiteConnection(SqliteDataAccess.LoadConnectionString("fensalix-connstring"));
             using (cnn)

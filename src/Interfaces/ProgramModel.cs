@@ -108,8 +108,8 @@ namespace FirstDeskAPP.Interfaces
         }
 
         /// <summary>
-        /// Reads the first member row. Null when member is empty (First throws) or collegename is
-        /// NULL (ToString throws); both land in the catch.
+        /// Reads the first member row. Null when member is empty (First throws and the catch
+        /// returns null) or collegename is NULL.
         /// </summary>
         public string retrievecollege()
         {
@@ -120,7 +120,7 @@ namespace FirstDeskAPP.Interfaces
                 using (cnn)
                 {
                     var collegename = cnn.Query<string>("Select collegename from member", new DynamicParameters()).First();
-                    return collegename.ToString();
+                    return collegename;
                 }
             }
             catch
@@ -140,7 +140,7 @@ namespace FirstDeskAPP.Interfaces
                 using (cnn)
                 {
                     var depname = cnn.Query<string>("Select depName from member", new DynamicParameters()).First();
-                    return depname.ToString();
+                    return depname;
                 }
             }
             catch

@@ -55,7 +55,6 @@ namespace FirstDeskAPP.Interfaces
             {
                 using (cnn)
                 {
-                    string areadata = "";
                     listofareas = cnn.Query<manageCoFocusarea>("select focusarea.focusareaname,focusarea.focusareaID from managecofocusarea cof,focusarea where cof.focusareaID=focusarea.focusareaID  and cof.mcID=@mcid", new { mcid }).ToList();
                     return listofareas;
                 }
