@@ -25,8 +25,8 @@ namespace FirstDeskAPP
         private BindingSource loaModelBindingSource;
         private DataGridView gv_loa;
         private ErrorProvider errorProvider1;
-        private Button btn_delFA;
-        private Button btn_addFA;
+        private Button btn_delLoa;
+        private Button btn_addLoa;
         private Label label2;
         private TextBox loaName;
         private Label label3;
@@ -176,8 +176,8 @@ namespace FirstDeskAPP
                 label3.Visible = false;
                 loaName.Visible = false;
                 label2.Visible = false;
-                btn_addFA.Visible = false;
-                btn_delFA.Visible = false;
+                btn_addLoa.Visible = false;
+                btn_delLoa.Visible = false;
 
             }
         }
@@ -261,8 +261,8 @@ namespace FirstDeskAPP
             label3.Visible = false;
             loaName.Visible = false;
             label2.Visible = false;
-            btn_addFA.Visible = false;
-            btn_delFA.Visible = false;
+            btn_addLoa.Visible = false;
+            btn_delLoa.Visible = false;
             lblerror.Text = "";
             // The row turns red while the confirmation is open. Both branches below restore the
             // normal blue.
@@ -305,7 +305,7 @@ namespace FirstDeskAPP
 
         }
 
-        private void btn_addFA_Click(object sender, EventArgs e)
+        private void btn_addLoa_Click(object sender, EventArgs e)
         {
             // The new LOA goes under the domain in the selected row's hidden id cell, which needs
             // a row selected.
@@ -344,7 +344,7 @@ namespace FirstDeskAPP
             }
         }
 
-        private void btn_delFA_Click(object sender, EventArgs e)
+        private void btn_delLoa_Click(object sender, EventArgs e)
         {
             this.gv_loa.DefaultCellStyle.SelectionBackColor = Color.Red;
 
@@ -542,8 +542,8 @@ namespace FirstDeskAPP
             this.details = new DataGridViewButtonColumn();
             this.loaModelBindingSource = new BindingSource(this.components);
             this.errorProvider1 = new ErrorProvider(this.components);
-            this.btn_delFA = new Button();
-            this.btn_addFA = new Button();
+            this.btn_delLoa = new Button();
+            this.btn_addLoa = new Button();
             this.label2 = new Label();
             this.loaName = new TextBox();
             this.label3 = new Label();
@@ -796,39 +796,39 @@ namespace FirstDeskAPP
             // 
             this.errorProvider1.ContainerControl = this;
             // 
-            // btn_delFA
+            // btn_delLoa
             // 
-            this.btn_delFA.BackColor = Color.RoyalBlue;
-            this.btn_delFA.Cursor = Cursors.Hand;
-            this.btn_delFA.FlatAppearance.BorderSize = 0;
-            this.btn_delFA.Font = new Font("Times New Roman", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.btn_delFA.ForeColor = Color.White;
-            this.btn_delFA.Location = new Point(863, 117);
-            this.btn_delFA.Margin = new Padding(4, 3, 4, 3);
-            this.btn_delFA.Name = "btn_delFA";
-            this.btn_delFA.Size = new Size(91, 33);
-            this.btn_delFA.TabIndex = 52;
-            this.btn_delFA.Text = "Delete";
-            this.btn_delFA.UseVisualStyleBackColor = false;
-            this.btn_delFA.Visible = false;
-            this.btn_delFA.Click += new EventHandler(this.btn_delFA_Click);
+            this.btn_delLoa.BackColor = Color.RoyalBlue;
+            this.btn_delLoa.Cursor = Cursors.Hand;
+            this.btn_delLoa.FlatAppearance.BorderSize = 0;
+            this.btn_delLoa.Font = new Font("Times New Roman", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btn_delLoa.ForeColor = Color.White;
+            this.btn_delLoa.Location = new Point(863, 117);
+            this.btn_delLoa.Margin = new Padding(4, 3, 4, 3);
+            this.btn_delLoa.Name = "btn_delLoa";
+            this.btn_delLoa.Size = new Size(91, 33);
+            this.btn_delLoa.TabIndex = 52;
+            this.btn_delLoa.Text = "Delete";
+            this.btn_delLoa.UseVisualStyleBackColor = false;
+            this.btn_delLoa.Visible = false;
+            this.btn_delLoa.Click += new EventHandler(this.btn_delLoa_Click);
             // 
-            // btn_addFA
+            // btn_addLoa
             // 
-            this.btn_addFA.BackColor = Color.RoyalBlue;
-            this.btn_addFA.Cursor = Cursors.Hand;
-            this.btn_addFA.FlatAppearance.BorderSize = 0;
-            this.btn_addFA.Font = new Font("Times New Roman", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.btn_addFA.ForeColor = Color.White;
-            this.btn_addFA.Location = new Point(715, 117);
-            this.btn_addFA.Margin = new Padding(4, 3, 4, 3);
-            this.btn_addFA.Name = "btn_addFA";
-            this.btn_addFA.Size = new Size(91, 33);
-            this.btn_addFA.TabIndex = 51;
-            this.btn_addFA.Text = "ADD";
-            this.btn_addFA.UseVisualStyleBackColor = false;
-            this.btn_addFA.Visible = false;
-            this.btn_addFA.Click += new EventHandler(this.btn_addFA_Click);
+            this.btn_addLoa.BackColor = Color.RoyalBlue;
+            this.btn_addLoa.Cursor = Cursors.Hand;
+            this.btn_addLoa.FlatAppearance.BorderSize = 0;
+            this.btn_addLoa.Font = new Font("Times New Roman", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btn_addLoa.ForeColor = Color.White;
+            this.btn_addLoa.Location = new Point(715, 117);
+            this.btn_addLoa.Margin = new Padding(4, 3, 4, 3);
+            this.btn_addLoa.Name = "btn_addLoa";
+            this.btn_addLoa.Size = new Size(91, 33);
+            this.btn_addLoa.TabIndex = 51;
+            this.btn_addLoa.Text = "ADD";
+            this.btn_addLoa.UseVisualStyleBackColor = false;
+            this.btn_addLoa.Visible = false;
+            this.btn_addLoa.Click += new EventHandler(this.btn_addLoa_Click);
             // 
             // label2
             // 
@@ -1328,8 +1328,8 @@ namespace FirstDeskAPP
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.doid);
             this.Controls.Add(this.lblerror);
-            this.Controls.Add(this.btn_delFA);
-            this.Controls.Add(this.btn_addFA);
+            this.Controls.Add(this.btn_delLoa);
+            this.Controls.Add(this.btn_addLoa);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.loaName);
             this.Controls.Add(this.label3);
